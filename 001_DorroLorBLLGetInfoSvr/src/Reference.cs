@@ -8,7 +8,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class ShrEmpUpdatesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -19,7 +19,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public ShrEmpUpdatesRequest() {
         }
         
-        public ShrEmpUpdatesRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+        public ShrEmpUpdatesRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.json = json;
@@ -50,7 +50,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class ShrEmpShiftInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -61,7 +61,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public ShrEmpShiftInfoRequest() {
         }
         
-        public ShrEmpShiftInfoRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string lastdate) {
+        public ShrEmpShiftInfoRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string lastdate) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.lastdate = lastdate;
@@ -75,7 +75,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class ShrEmpUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -107,7 +107,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public ShrEmpUpdateRequest() {
         }
         
-        public ShrEmpUpdateRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
+        public ShrEmpUpdateRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -145,7 +145,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class ShrUserUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -177,7 +177,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public ShrUserUpdateRequest() {
         }
         
-        public ShrUserUpdateRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
+        public ShrUserUpdateRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -215,7 +215,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class HasShrEmpSMSRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -223,7 +223,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public HasShrEmpSMSRequest() {
         }
         
-        public HasShrEmpSMSRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public HasShrEmpSMSRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -236,7 +236,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class ShrDeptAddRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -262,7 +262,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public ShrDeptAddRequest() {
         }
         
-        public ShrDeptAddRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
+        public ShrDeptAddRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.superior = superior;
@@ -298,7 +298,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class GetDeptNameRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -309,7 +309,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public GetDeptNameRequest() {
         }
         
-        public GetDeptNameRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
+        public GetDeptNameRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.deptid = deptid;
@@ -340,7 +340,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class K3EmpUpdatesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -351,7 +351,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public K3EmpUpdatesRequest() {
         }
         
-        public K3EmpUpdatesRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+        public K3EmpUpdatesRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.json = json;
@@ -365,7 +365,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class K3EmpUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -397,7 +397,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public K3EmpUpdateRequest() {
         }
         
-        public K3EmpUpdateRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
+        public K3EmpUpdateRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -435,7 +435,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class K3EmpUpdateAddCardNoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -470,7 +470,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public K3EmpUpdateAddCardNoRequest() {
         }
         
-        public K3EmpUpdateAddCardNoRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
+        public K3EmpUpdateAddCardNoRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -509,7 +509,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class HasSoftRegValid_LanRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -517,7 +517,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public HasSoftRegValid_LanRequest() {
         }
         
-        public HasSoftRegValid_LanRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public HasSoftRegValid_LanRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -530,7 +530,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class GetStrValidDate_LanRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -538,7 +538,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public GetStrValidDate_LanRequest() {
         }
         
-        public GetStrValidDate_LanRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public GetStrValidDate_LanRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -568,7 +568,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class GetStrEndDate_LanRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -576,7 +576,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public GetStrEndDate_LanRequest() {
         }
         
-        public GetStrEndDate_LanRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public GetStrEndDate_LanRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -589,7 +589,7 @@ namespace DorroLor_BLL.GetInfoSvr {
     public partial class HasCusTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cuscode;
@@ -597,7 +597,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         public HasCusTypeRequest() {
         }
         
-        public HasCusTypeRequest(DorroLor_BLL.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
+        public HasCusTypeRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
             this.MySoapHeader = MySoapHeader;
             this.cuscode = cuscode;
         }

@@ -30,12 +30,12 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEditAttendShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.EditAttend[] GetEditAttendShenHe(string oid);
+        TelriRo.GetInfoSvr.EditAttend[] GetEditAttendShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecordWebWqShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb[] GetRecordWebWqShenHe(string oid);
+        DorroLors.GetInfoSvr.RecordWeb[] GetRecordWebWqShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecordWebWqCheck", ReplyAction="*")]
@@ -60,27 +60,27 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVisitEmpShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.VisitEmp[] GetVisitEmpShenHe(string oid);
+        DorroLors.GetInfoSvr.VisitEmp[] GetVisitEmpShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetHolidaySheetShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet[] GetHolidaySheetShenHe(string oid);
+        DorroLors.GetInfoSvr.HolidaySheet[] GetHolidaySheetShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecgoOutCodeShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet[] GetRecgoOutCodeShenHe(string oid);
+        DorroLors.GetInfoSvr.HolidaySheet[] GetRecgoOutCodeShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetApprovalShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Approval[] GetApprovalShenHe(string oid);
+        DorroLors.GetInfoSvr.Approval[] GetApprovalShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetApprovalCopyEmp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Approval[] GetApprovalCopyEmp(string oid);
+        DorroLors.GetInfoSvr.Approval[] GetApprovalCopyEmp(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEditAttendCheck", ReplyAction="*")]
@@ -130,42 +130,42 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEditAttend", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.EditAttend[] GetEditAttend(string oid);
+        TelriRo.GetInfoSvr.EditAttend[] GetEditAttend(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVisitInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.VisitEmp GetVisitInfo(string oid, string tel);
+        DorroLors.GetInfoSvr.VisitEmp GetVisitInfo(string oid, string tel);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVisitEmpCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.VisitEmp GetVisitEmpCode(string oid, string id);
+        DorroLors.GetInfoSvr.VisitEmp GetVisitEmpCode(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetHolidaySheetCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet GetHolidaySheetCode(string oid, string id);
+        DorroLors.GetInfoSvr.HolidaySheet GetHolidaySheetCode(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecgoOutCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet GetRecgoOutCode(string oid, string id);
+        DorroLors.GetInfoSvr.HolidaySheet GetRecgoOutCode(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetApprovalCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Approval GetApprovalCode(string oid, string id);
+        DorroLors.GetInfoSvr.Approval GetApprovalCode(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecTrips", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecTrip[] GetRecTrips(string oid);
+        DorroLors.GetInfoSvr.RecTrip[] GetRecTrips(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecWorkOrders", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecWorkOrder[] GetRecWorkOrders(string oid);
+        DorroLors.GetInfoSvr.RecWorkOrder[] GetRecWorkOrders(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasRecTripEmpID", ReplyAction="*")]
@@ -190,17 +190,17 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetHolidaySheet", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet[] GetHolidaySheet(string oid);
+        DorroLors.GetInfoSvr.HolidaySheet[] GetHolidaySheet(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecgoOut", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidaySheet[] GetRecgoOut(string oid);
+        DorroLors.GetInfoSvr.HolidaySheet[] GetRecgoOut(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetApproval", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Approval[] GetApproval(string oid);
+        DorroLors.GetInfoSvr.Approval[] GetApproval(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/VisitorEmpAdd", ReplyAction="*")]
@@ -216,31 +216,31 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/sHRSqlRecordStr", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.sHRSqlRecordStrResponse sHRSqlRecordStr(DorroLor_BLL.GetInfoSvr.sHRSqlRecordStrRequest request);
+        DorroLors.GetInfoSvr.sHRSqlRecordStrResponse sHRSqlRecordStr(DorroLors.GetInfoSvr.sHRSqlRecordStrRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message sHRSqlRecordStrNew does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/sHRSqlRecordStrNew", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.sHRSqlRecordStrNewResponse sHRSqlRecordStrNew(DorroLor_BLL.GetInfoSvr.sHRSqlRecordStrNewRequest request);
+        DorroLors.GetInfoSvr.sHRSqlRecordStrNewResponse sHRSqlRecordStrNew(DorroLors.GetInfoSvr.sHRSqlRecordStrNewRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrRecordStr does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrRecordStr", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrRecordStrResponse ShrRecordStr(DorroLor_BLL.GetInfoSvr.ShrRecordStrRequest request);
+        DorroLors.GetInfoSvr.ShrRecordStrResponse ShrRecordStr(DorroLors.GetInfoSvr.ShrRecordStrRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrRecordStrNew does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrRecordStrNew", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrRecordStrNewResponse ShrRecordStrNew(DorroLor_BLL.GetInfoSvr.ShrRecordStrNewRequest request);
+        DorroLors.GetInfoSvr.ShrRecordStrNewResponse ShrRecordStrNew(DorroLors.GetInfoSvr.ShrRecordStrNewRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrShiftUpdate does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrShiftUpdate", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrShiftUpdateResponse ShrShiftUpdate(DorroLor_BLL.GetInfoSvr.ShrShiftUpdateRequest request);
+        DorroLors.GetInfoSvr.ShrShiftUpdateResponse ShrShiftUpdate(DorroLors.GetInfoSvr.ShrShiftUpdateRequest request);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrRecordIsUploadNew", ReplyAction="*")]
@@ -271,37 +271,37 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3UpdateStatus", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3UpdateStatusResponse K3UpdateStatus(DorroLor_BLL.GetInfoSvr.K3UpdateStatusRequest request);
+        DorroLors.GetInfoSvr.K3UpdateStatusResponse K3UpdateStatus(DorroLors.GetInfoSvr.K3UpdateStatusRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3GetEmpID does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3GetEmpID", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3GetEmpIDResponse K3GetEmpID(DorroLor_BLL.GetInfoSvr.K3GetEmpIDRequest request);
+        DorroLors.GetInfoSvr.K3GetEmpIDResponse K3GetEmpID(DorroLors.GetInfoSvr.K3GetEmpIDRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3GetRegNo does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3GetRegNo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3GetRegNoResponse K3GetRegNo(DorroLor_BLL.GetInfoSvr.K3GetRegNoRequest request);
+        DorroLors.GetInfoSvr.K3GetRegNoResponse K3GetRegNo(DorroLors.GetInfoSvr.K3GetRegNoRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3UpdateEmpID does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3UpdateEmpID", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3UpdateEmpIDResponse K3UpdateEmpID(DorroLor_BLL.GetInfoSvr.K3UpdateEmpIDRequest request);
+        TelriRo.GetInfoSvr.K3UpdateEmpIDResponse K3UpdateEmpID(DorroLors.GetInfoSvr.K3UpdateEmpIDRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3RecordStr does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3RecordStr", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3RecordStrResponse K3RecordStr(DorroLor_BLL.GetInfoSvr.K3RecordStrRequest request);
+        TelriRo.GetInfoSvr.K3RecordStrResponse K3RecordStr(TelriRo.GetInfoSvr.K3RecordStrRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3RecordStrNew does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3RecordStrNew", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3RecordStrNewResponse K3RecordStrNew(DorroLor_BLL.GetInfoSvr.K3RecordStrNewRequest request);
+        DorroLors.GetInfoSvr.K3RecordStrNewResponse K3RecordStrNew(DorroLors.GetInfoSvr.K3RecordStrNewRequest request);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3RecordIsUploadNew", ReplyAction="*")]
@@ -317,37 +317,37 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrEmpDel", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrEmpDelResponse ShrEmpDel(DorroLor_BLL.GetInfoSvr.ShrEmpDelRequest request);
+        TelriRo.GetInfoSvr.ShrEmpDelResponse ShrEmpDel(TelriRo.GetInfoSvr.ShrEmpDelRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrEmpAdd does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrEmpAdd", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrEmpAddResponse ShrEmpAdd(DorroLor_BLL.GetInfoSvr.ShrEmpAddRequest request);
+        TelriRo.GetInfoSvr.ShrEmpAddResponse ShrEmpAdd(TelriRo.GetInfoSvr.ShrEmpAddRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message UpdateChkEmpToPunch does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateChkEmpToPunch", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.UpdateChkEmpToPunchResponse UpdateChkEmpToPunch(DorroLor_BLL.GetInfoSvr.UpdateChkEmpToPunchRequest request);
+        DorroLors.GetInfoSvr.UpdateChkEmpToPunchResponse UpdateChkEmpToPunch(DorroLors.GetInfoSvr.UpdateChkEmpToPunchRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrUpdatePhone does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrUpdatePhone", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrUpdatePhoneResponse ShrUpdatePhone(DorroLor_BLL.GetInfoSvr.ShrUpdatePhoneRequest request);
+        DorroLors.GetInfoSvr.ShrUpdatePhoneResponse ShrUpdatePhone(DorroLors.GetInfoSvr.ShrUpdatePhoneRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrUpdateStatus does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrUpdateStatus", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrUpdateStatusResponse ShrUpdateStatus(DorroLor_BLL.GetInfoSvr.ShrUpdateStatusRequest request);
+        TelriRo.GetInfoSvr.ShrUpdateStatusResponse ShrUpdateStatus(TelriRo.GetInfoSvr.ShrUpdateStatusRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrUpdateStatus2 does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrUpdateStatus2", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrUpdateStatus2Response ShrUpdateStatus2(DorroLor_BLL.GetInfoSvr.ShrUpdateStatus2Request request);
+        TelriRo.GetInfoSvr.ShrUpdateStatus2Response ShrUpdateStatus2(TelriRo.GetInfoSvr.ShrUpdateStatus2Request request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrEmpUpdates does not match the default value ()
         /// <remarks/>
@@ -359,7 +359,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrEmpShiftInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoResponse ShrEmpShiftInfo(DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest request);
+        DorroLors.GetInfoSvr.ShrEmpShiftInfoResponse ShrEmpShiftInfo(DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrEmpUpdate does not match the default value ()
         /// <remarks/>
@@ -377,7 +377,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasShrEmpSMS", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HasShrEmpSMSResponse HasShrEmpSMS(DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest request);
+        DorroLors.GetInfoSvr.HasShrEmpSMSResponse HasShrEmpSMS(DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message ShrDeptAdd does not match the default value ()
         /// <remarks/>
@@ -395,7 +395,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3EmpUpdates", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.K3EmpUpdatesResponse K3EmpUpdates(DorroLor_BLL.GetInfoSvr.K3EmpUpdatesRequest request);
+        DorroLors.GetInfoSvr.K3EmpUpdatesResponse K3EmpUpdates(DorroLor_BLL.GetInfoSvr.K3EmpUpdatesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message K3EmpUpdate does not match the default value ()
         /// <remarks/>
@@ -413,7 +413,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasSoftRegValid_Lan", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanResponse HasSoftRegValid_Lan(DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest request);
+        DorroLors.GetInfoSvr.HasSoftRegValid_LanResponse HasSoftRegValid_Lan(DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message GetStrValidDate_Lan does not match the default value ()
         /// <remarks/>
@@ -425,7 +425,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetStrEndDate_Lan", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.GetStrEndDate_LanResponse GetStrEndDate_Lan(DorroLor_BLL.GetInfoSvr.GetStrEndDate_LanRequest request);
+        DorroLors.GetInfoSvr.GetStrEndDate_LanResponse GetStrEndDate_Lan(DorroLor_BLL.GetInfoSvr.GetStrEndDate_LanRequest request);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/PicFileUpload", ReplyAction="*")]
@@ -446,19 +446,19 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasCusType", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HasCusTypeResponse HasCusType(DorroLor_BLL.GetInfoSvr.HasCusTypeRequest request);
+        DorroLors.GetInfoSvr.HasCusTypeResponse HasCusType(DorroLor_BLL.GetInfoSvr.HasCusTypeRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message HasCusCode does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasCusCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HasCusCodeResponse HasCusCode(DorroLor_BLL.GetInfoSvr.HasCusCodeRequest request);
+        DorroLors.GetInfoSvr.HasCusCodeResponse HasCusCode(DorroLors.GetInfoSvr.HasCusCodeRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (http://tempuri.org/) of message GetAttendCtrlVer does not match the default value ()
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAttendCtrlVer", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.GetAttendCtrlVerResponse GetAttendCtrlVer(DorroLor_BLL.GetInfoSvr.GetAttendCtrlVerRequest request);
+        TelriRo.GetInfoSvr.GetAttendCtrlVerResponse GetAttendCtrlVer(DorroLors.GetInfoSvr.GetAttendCtrlVerRequest request);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPhoneValidCode", ReplyAction="*")]
@@ -518,27 +518,27 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_Top10", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordAvg[] GetDataSet_Top10(string oid);
+        DorroLors.GetInfoSvr.RecordAvg[] GetDataSet_Top10(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_Avg", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordAvg_WH[] GetDataSet_Avg(string oid);
+        DorroLors.GetInfoSvr.RecordAvg_WH[] GetDataSet_Avg(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_DeptAvg", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordAvg_WH[] GetDataSet_DeptAvg(string oid);
+        DorroLors.GetInfoSvr.RecordAvg_WH[] GetDataSet_DeptAvg(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_WH_Top10", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordAvg_WH[] GetDataSet_WH_Top10(string oid);
+        DorroLors.GetInfoSvr.RecordAvg_WH[] GetDataSet_WH_Top10(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_WH0_Top10", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordAvg_WH[] GetDataSet_WH0_Top10(string oid);
+        DorroLors.GetInfoSvr.RecordAvg_WH[] GetDataSet_WH0_Top10(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasPunchRec_SMS", ReplyAction="*")]
@@ -563,7 +563,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUserInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Employee GetUserInfo(string oid);
+        DorroLors.GetInfoSvr.Employee GetUserInfo(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RecordWebAdd", ReplyAction="*")]
@@ -573,37 +573,37 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAddress", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Point[] GetAddress(string oid);
+        DorroLors.GetInfoSvr.Point[] GetAddress(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecTripTalks", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecTripTalk[] GetRecTripTalks(string oid, string tid);
+        DorroLors.GetInfoSvr.RecTripTalk[] GetRecTripTalks(string oid, string tid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecWorkOrderTalks", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecWorkOrderTalk[] GetRecWorkOrderTalks(string oid, string tid);
+        DorroLors.GetInfoSvr.RecWorkOrderTalk[] GetRecWorkOrderTalks(string oid, string tid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecTripsShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecTrip[] GetRecTripsShenHe(string oid);
+        DorroLors.GetInfoSvr.RecTrip[] GetRecTripsShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecWorkOrdersShenHe", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecWorkOrder[] GetRecWorkOrdersShenHe(string oid);
+        DorroLors.GetInfoSvr.RecWorkOrder[] GetRecWorkOrdersShenHe(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalRecTrip", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecTrip GetPersonalRecTrip(string oid, string id);
+        DorroLors.GetInfoSvr.RecTrip GetPersonalRecTrip(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalRecWorkOrder", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecWorkOrder GetPersonalRecWorkOrder(string oid, string id);
+        DorroLors.GetInfoSvr.RecWorkOrder GetPersonalRecWorkOrder(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RecWorkOrderAdd", ReplyAction="*")]
@@ -638,27 +638,27 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetBFPersonalRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb GetBFPersonalRecordWeb(string oid, string id);
+        DorroLors.GetInfoSvr.RecordWeb GetBFPersonalRecordWeb(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb GetPersonalRecordWeb(string oid, string id);
+        DorroLors.GetInfoSvr.RecordWeb GetPersonalRecordWeb(string oid, string id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb[] GetRecordWeb(string oid, System.DateTime date, int attdQN);
+        DorroLors.GetInfoSvr.RecordWeb[] GetRecordWeb(string oid, System.DateTime date, int attdQN);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAllRecord", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb[] GetAllRecord(string oid, System.DateTime date);
+        DorroLors.GetInfoSvr.RecordWeb[] GetAllRecord(string oid, System.DateTime date);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetHolidayLimit", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HolidayLimit[] GetHolidayLimit(string oid);
+        DorroLors.GetInfoSvr.HolidayLimit[] GetHolidayLimit(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetWorkStatus", ReplyAction="*")]
@@ -668,37 +668,37 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetTeamRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb[] GetTeamRecordWeb(string oid);
+        DorroLors.GetInfoSvr.RecordWeb[] GetTeamRecordWeb(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetTeamUnRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.RecordWeb[] GetTeamUnRecordWeb(string oid);
+        DorroLors.GetInfoSvr.RecordWeb[] GetTeamUnRecordWeb(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDepartment", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Department[] GetDepartment(string oid);
+        DorroLors.GetInfoSvr.Department[] GetDepartment(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEmployee", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Employee[] GetEmployee(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Employee[] GetEmployee(string oid, System.Guid id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSearchEmp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Employee[] GetSearchEmp(string name, string oid);
+        DorroLors.GetInfoSvr.Employee[] GetSearchEmp(string name, string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEmp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Employee[] GetEmp(string name, string oid);
+        DorroLors.GetInfoSvr.Employee[] GetEmp(string name, string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalEmployee", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Employee GetPersonalEmployee(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Employee GetPersonalEmployee(string oid, System.Guid id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EmployeesStr", ReplyAction="*")]
@@ -753,17 +753,17 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSalaryName", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.SalaryName[] GetSalaryName(string oid);
+        DorroLors.GetInfoSvr.SalaryName[] GetSalaryName(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalary", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Salary[] GetPersonalSalary(string oid);
+        DorroLors.GetInfoSvr.Salary[] GetPersonalSalary(string oid);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalarys", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.Salary GetPersonalSalarys(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Salary GetPersonalSalarys(string oid, System.Guid id);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DelPersonalSalary", ReplyAction="*")]
@@ -803,7 +803,7 @@ namespace DorroLor_BLL.GetInfoSvr {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasSoftRegValid", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        DorroLor_BLL.GetInfoSvr.HasSoftRegValidResponse HasSoftRegValid(DorroLor_BLL.GetInfoSvr.HasSoftRegValidRequest request);
+        DorroLors.GetInfoSvr.HasSoftRegValidResponse HasSoftRegValid(DorroLors.GetInfoSvr.HasSoftRegValidRequest request);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasCusPhone", ReplyAction="*")]

@@ -6,12 +6,12 @@ namespace TelriRo.GetInfoSvr {
     public class GetAttendCtrlVerResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public TelriRo.GetInfoSvr.AttendCtrlVer GetAttendCtrlVerResult;
+        public DorroLors.GetInfoSvr.AttendCtrlVer GetAttendCtrlVerResult;
         
         public GetAttendCtrlVerResponse() {
         }
         
-        public GetAttendCtrlVerResponse(TelriRo.GetInfoSvr.AttendCtrlVer GetAttendCtrlVerResult) {
+        public GetAttendCtrlVerResponse(DorroLors.GetInfoSvr.AttendCtrlVer GetAttendCtrlVerResult) {
             this.GetAttendCtrlVerResult = GetAttendCtrlVerResult;
         }
     }
@@ -388,6 +388,9 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
         public string proposerid;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=8)]
+        public bool optflag;
         
         public ShrEmpAddRequest() {
         }

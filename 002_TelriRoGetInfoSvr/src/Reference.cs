@@ -1,4 +1,5 @@
 namespace TelriRo.GetInfoSvr {
+    using Statuses = DorroLors.GetInfoSvr.Statuses;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

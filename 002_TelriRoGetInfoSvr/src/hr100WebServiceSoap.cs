@@ -13,42 +13,42 @@ namespace TelriRo.GetInfoSvr {
         // CODEGEN: Generating message contract since the operation HasShrEmpSMS is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasShrEmpSMS", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.HasShrEmpSMSResponse HasShrEmpSMS(TelriRo.GetInfoSvr.HasShrEmpSMSRequest request);
+        DorroLors.GetInfoSvr.HasShrEmpSMSResponse HasShrEmpSMS(DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest request);
         
         // CODEGEN: Generating message contract since the operation ShrDeptAdd is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ShrDeptAdd", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.ShrDeptAddResponse ShrDeptAdd(TelriRo.GetInfoSvr.ShrDeptAddRequest request);
+        DorroLors.GetInfoSvr.ShrDeptAddResponse ShrDeptAdd(DorroLors.GetInfoSvr.ShrDeptAddRequest request);
         
         // CODEGEN: Generating message contract since the operation GetDeptName is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDeptName", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.GetDeptNameResponse GetDeptName(TelriRo.GetInfoSvr.GetDeptNameRequest request);
+        DorroLor_BLL.GetInfoSvr.GetDeptNameResponse GetDeptName(DorroLors.GetInfoSvr.GetDeptNameRequest request);
         
         // CODEGEN: Generating message contract since the operation K3EmpUpdates is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3EmpUpdates", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.K3EmpUpdatesResponse K3EmpUpdates(TelriRo.GetInfoSvr.K3EmpUpdatesRequest request);
+        DorroLors.GetInfoSvr.K3EmpUpdatesResponse K3EmpUpdates(DorroLors.GetInfoSvr.K3EmpUpdatesRequest request);
         
         // CODEGEN: Generating message contract since the operation K3EmpUpdate is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/K3EmpUpdate", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.K3EmpUpdateResponse K3EmpUpdate(TelriRo.GetInfoSvr.K3EmpUpdateRequest request);
+        DorroLor_BLL.GetInfoSvr.K3EmpUpdateResponse K3EmpUpdate(DorroLors.GetInfoSvr.K3EmpUpdateRequest request);
         
         // CODEGEN: Generating message contract since the operation HasCusType is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasCusType", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.HasCusTypeResponse HasCusType(TelriRo.GetInfoSvr.HasCusTypeRequest request);
+        DorroLors.GetInfoSvr.HasCusTypeResponse HasCusType(DorroLors.GetInfoSvr.HasCusTypeRequest request);
         
         // CODEGEN: Generating message contract since the operation HasCusCode is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasCusCode", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.HasCusCodeResponse HasCusCode(TelriRo.GetInfoSvr.HasCusCodeRequest request);
+        DorroLors.GetInfoSvr.HasCusCodeResponse HasCusCode(DorroLors.GetInfoSvr.HasCusCodeRequest request);
         
         // CODEGEN: Generating message contract since the operation GetAttendCtrlVer is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAttendCtrlVer", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.GetAttendCtrlVerResponse GetAttendCtrlVer(TelriRo.GetInfoSvr.GetAttendCtrlVerRequest request);
+        TelriRo.GetInfoSvr.GetAttendCtrlVerResponse GetAttendCtrlVer(DorroLors.GetInfoSvr.GetAttendCtrlVerRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasUserInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -72,7 +72,7 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDataSet_Top10", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordAvg[] GetDataSet_Top10(string oid);
+        DorroLors.GetInfoSvr.RecordAvg[] GetDataSet_Top10(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HasPunchRec_SMS", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -88,7 +88,7 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUserInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Employee GetUserInfo(string oid);
+        DorroLors.GetInfoSvr.Employee GetUserInfo(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RecordWebAdd", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -96,7 +96,7 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAddress", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Point[] GetAddress(string oid);
+        DorroLors.GetInfoSvr.Point[] GetAddress(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/WQRecordWebAdd", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -104,15 +104,15 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordWeb GetPersonalRecordWeb(string oid, string id);
+        DorroLors.GetInfoSvr.RecordWeb GetPersonalRecordWeb(string oid, string id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordWeb[] GetRecordWeb(string oid, System.DateTime date, int attdQN);
+        DorroLors.GetInfoSvr.RecordWeb[] GetRecordWeb(string oid, System.DateTime date, int attdQN);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetAllRecord", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordWeb[] GetAllRecord(string oid, System.DateTime date);
+        DorroLors.GetInfoSvr.RecordWeb[] GetAllRecord(string oid, System.DateTime date);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetWorkStatus", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -120,27 +120,27 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetTeamRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordWeb[] GetTeamRecordWeb(string oid);
+        DorroLors.GetInfoSvr.RecordWeb[] GetTeamRecordWeb(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetTeamUnRecordWeb", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.RecordWeb[] GetTeamUnRecordWeb(string oid);
+        DorroLors.GetInfoSvr.RecordWeb[] GetTeamUnRecordWeb(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDepartment", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Department[] GetDepartment(string oid);
+        DorroLors.GetInfoSvr.Department[] GetDepartment(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetEmployee", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Employee[] GetEmployee(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Employee[] GetEmployee(string oid, System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSearchEmp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Employee[] GetSearchEmp(string name, string oid);
+        DorroLors.GetInfoSvr.Employee[] GetSearchEmp(string name, string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalEmployee", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Employee GetPersonalEmployee(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Employee GetPersonalEmployee(string oid, System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EmployeesStr", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -188,15 +188,15 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSalaryName", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.SalaryName[] GetSalaryName(string oid);
+        DorroLors.GetInfoSvr.SalaryName[] GetSalaryName(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalary", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Salary[] GetPersonalSalary(string oid);
+        DorroLors.GetInfoSvr.Salary[] GetPersonalSalary(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalaryT2", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Salary_T2[] GetPersonalSalaryT2(string oid);
+        DorroLors.GetInfoSvr.Salary_T2[] GetPersonalSalaryT2(string oid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalaryKDMX", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -204,11 +204,11 @@ namespace TelriRo.GetInfoSvr {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalarysT2", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Salary_T2 GetPersonalSalarysT2(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Salary_T2 GetPersonalSalarysT2(string oid, System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalarys", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        TelriRo.GetInfoSvr.Salary GetPersonalSalarys(string oid, System.Guid id);
+        DorroLors.GetInfoSvr.Salary GetPersonalSalarys(string oid, System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPersonalSalarysKDMX", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

@@ -7,7 +7,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class ShrDeptAddRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -33,7 +33,7 @@ namespace DorroLors.GetInfoSvr {
         public ShrDeptAddRequest() {
         }
         
-        public ShrDeptAddRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
+        public ShrDeptAddRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.superior = superior;
@@ -71,7 +71,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class GetDeptNameRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -82,7 +82,7 @@ namespace DorroLors.GetInfoSvr {
         public GetDeptNameRequest() {
         }
         
-        public GetDeptNameRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
+        public GetDeptNameRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.deptid = deptid;
@@ -97,7 +97,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class K3EmpUpdatesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -108,7 +108,7 @@ namespace DorroLors.GetInfoSvr {
         public K3EmpUpdatesRequest() {
         }
         
-        public K3EmpUpdatesRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+        public K3EmpUpdatesRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.json = json;
@@ -141,7 +141,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class K3EmpUpdateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -173,7 +173,7 @@ namespace DorroLors.GetInfoSvr {
         public K3EmpUpdateRequest() {
         }
         
-        public K3EmpUpdateRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
+        public K3EmpUpdateRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -195,7 +195,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class K3EmpUpdateAddCardNoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -230,7 +230,7 @@ namespace DorroLors.GetInfoSvr {
         public K3EmpUpdateAddCardNoRequest() {
         }
         
-        public K3EmpUpdateAddCardNoRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
+        public K3EmpUpdateAddCardNoRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
             this.empid = empid;
@@ -271,7 +271,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class GetStrValidDate_LanRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -279,7 +279,7 @@ namespace DorroLors.GetInfoSvr {
         public GetStrValidDate_LanRequest() {
         }
         
-        public GetStrValidDate_LanRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public GetStrValidDate_LanRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -311,7 +311,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class GetStrEndDate_LanRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -319,7 +319,7 @@ namespace DorroLors.GetInfoSvr {
         public GetStrEndDate_LanRequest() {
         }
         
-        public GetStrEndDate_LanRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public GetStrEndDate_LanRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }
@@ -333,7 +333,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class HasCusTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cuscode;
@@ -341,7 +341,7 @@ namespace DorroLors.GetInfoSvr {
         public HasCusTypeRequest() {
         }
         
-        public HasCusTypeRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
+        public HasCusTypeRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
             this.MySoapHeader = MySoapHeader;
             this.cuscode = cuscode;
         }
@@ -355,7 +355,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class HasCusCodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cuscode;
@@ -369,7 +369,7 @@ namespace DorroLors.GetInfoSvr {
         public HasCusCodeRequest() {
         }
         
-        public HasCusCodeRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode, string pwd, int type) {
+        public HasCusCodeRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode, string pwd, int type) {
             this.MySoapHeader = MySoapHeader;
             this.cuscode = cuscode;
             this.pwd = pwd;
@@ -403,7 +403,7 @@ namespace DorroLors.GetInfoSvr {
     public partial class HasSoftRegValidRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public DorroLors.GetInfoSvr.MySoapHeader MySoapHeader;
+        public TelriRo.GetInfoSvr.MySoapHeader MySoapHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string cid;
@@ -411,7 +411,7 @@ namespace DorroLors.GetInfoSvr {
         public HasSoftRegValidRequest() {
         }
         
-        public HasSoftRegValidRequest(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public HasSoftRegValidRequest(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             this.MySoapHeader = MySoapHeader;
             this.cid = cid;
         }

@@ -5,6 +5,30 @@ namespace DorroLors.GetInfoSvr {
     using System.Xml.Schema;
     using System;
     using System.ServiceModel;
+    using EditAttend = TelriRo.GetInfoSvr.EditAttend;
+    using GetAttendCtrlVerResponse = TelriRo.GetInfoSvr.GetAttendCtrlVerResponse;
+    using GetDeptNameResponse = DorroLor_BLL.GetInfoSvr.GetDeptNameResponse;
+    using HasShrEmpSMSRequest = DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest;
+    using HasSoftRegValid_LanRequest = DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest;
+    using K3EmpUpdateResponse = DorroLor_BLL.GetInfoSvr.K3EmpUpdateResponse;
+    using K3RecordStrRequest = TelriRo.GetInfoSvr.K3RecordStrRequest;
+    using K3RecordStrResponse = TelriRo.GetInfoSvr.K3RecordStrResponse;
+    using K3UpdateEmpIDResponse = TelriRo.GetInfoSvr.K3UpdateEmpIDResponse;
+    using ShrEmpAddRequest = TelriRo.GetInfoSvr.ShrEmpAddRequest;
+    using ShrEmpAddResponse = TelriRo.GetInfoSvr.ShrEmpAddResponse;
+    using ShrEmpDelRequest = TelriRo.GetInfoSvr.ShrEmpDelRequest;
+    using ShrEmpDelResponse = TelriRo.GetInfoSvr.ShrEmpDelResponse;
+    using ShrEmpShiftInfoRequest = DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest;
+    using ShrEmpUpdateRequest = DorroLor_BLL.GetInfoSvr.ShrEmpUpdateRequest;
+    using ShrEmpUpdateResponse = DorroLor_BLL.GetInfoSvr.ShrEmpUpdateResponse;
+    using ShrEmpUpdatesRequest = DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesRequest;
+    using ShrEmpUpdatesResponse = DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesResponse;
+    using ShrUpdateStatus2Request = TelriRo.GetInfoSvr.ShrUpdateStatus2Request;
+    using ShrUpdateStatus2Response = TelriRo.GetInfoSvr.ShrUpdateStatus2Response;
+    using ShrUpdateStatusRequest = TelriRo.GetInfoSvr.ShrUpdateStatusRequest;
+    using ShrUpdateStatusResponse = TelriRo.GetInfoSvr.ShrUpdateStatusResponse;
+    using ShrUserUpdateRequest = DorroLor_BLL.GetInfoSvr.ShrUserUpdateRequest;
+    using ShrUserUpdateResponse = DorroLor_BLL.GetInfoSvr.ShrUserUpdateResponse;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,4 +1,5 @@
 namespace DorroLors.GetInfoSvr {
+    using EditAttend = TelriRo.GetInfoSvr.EditAttend;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class hr100WebServiceSoapClient : System.ServiceModel.ClientBase<DorroLors.GetInfoSvr.hr100WebServiceSoap>, DorroLors.GetInfoSvr.hr100WebServiceSoap {
@@ -187,7 +188,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.sHRSqlRecordStr(request);
         }
         
-        public string sHRSqlRecordStr(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string sHRSqlRecordStr(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.sHRSqlRecordStrRequest inValue = new DorroLors.GetInfoSvr.sHRSqlRecordStrRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -200,7 +201,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.sHRSqlRecordStrNew(request);
         }
         
-        public string sHRSqlRecordStrNew(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string sHRSqlRecordStrNew(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.sHRSqlRecordStrNewRequest inValue = new DorroLors.GetInfoSvr.sHRSqlRecordStrNewRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -213,7 +214,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.ShrRecordStr(request);
         }
         
-        public string ShrRecordStr(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string ShrRecordStr(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.ShrRecordStrRequest inValue = new DorroLors.GetInfoSvr.ShrRecordStrRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -226,7 +227,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.ShrRecordStrNew(request);
         }
         
-        public string ShrRecordStrNew(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string ShrRecordStrNew(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.ShrRecordStrNewRequest inValue = new DorroLors.GetInfoSvr.ShrRecordStrNewRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -239,7 +240,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.ShrShiftUpdate(request);
         }
         
-        public string ShrShiftUpdate(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+        public string ShrShiftUpdate(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
             DorroLors.GetInfoSvr.ShrShiftUpdateRequest inValue = new DorroLors.GetInfoSvr.ShrShiftUpdateRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -273,7 +274,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3UpdateStatus(request);
         }
         
-        public string K3UpdateStatus(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, int status) {
+        public string K3UpdateStatus(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, int status) {
             DorroLors.GetInfoSvr.K3UpdateStatusRequest inValue = new DorroLors.GetInfoSvr.K3UpdateStatusRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -288,7 +289,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3GetEmpID(request);
         }
         
-        public string K3GetEmpID(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string code, string name, string regno) {
+        public string K3GetEmpID(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string code, string name, string regno) {
             DorroLors.GetInfoSvr.K3GetEmpIDRequest inValue = new DorroLors.GetInfoSvr.K3GetEmpIDRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -304,7 +305,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3GetRegNo(request);
         }
         
-        public string K3GetRegNo(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, System.Guid eid) {
+        public string K3GetRegNo(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, System.Guid eid) {
             DorroLors.GetInfoSvr.K3GetRegNoRequest inValue = new DorroLors.GetInfoSvr.K3GetRegNoRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -314,30 +315,30 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.K3UpdateEmpIDResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3UpdateEmpID(DorroLors.GetInfoSvr.K3UpdateEmpIDRequest request) {
+        TelriRo.GetInfoSvr.K3UpdateEmpIDResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3UpdateEmpID(DorroLors.GetInfoSvr.K3UpdateEmpIDRequest request) {
             return base.Channel.K3UpdateEmpID(request);
         }
         
-        public string K3UpdateEmpID(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, System.Guid eid, System.Guid neid) {
+        public string K3UpdateEmpID(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, System.Guid eid, System.Guid neid) {
             DorroLors.GetInfoSvr.K3UpdateEmpIDRequest inValue = new DorroLors.GetInfoSvr.K3UpdateEmpIDRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.eid = eid;
             inValue.neid = neid;
-            DorroLors.GetInfoSvr.K3UpdateEmpIDResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3UpdateEmpID(inValue);
+            TelriRo.GetInfoSvr.K3UpdateEmpIDResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3UpdateEmpID(inValue);
             return retVal.K3UpdateEmpIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.K3RecordStrResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3RecordStr(DorroLors.GetInfoSvr.K3RecordStrRequest request) {
+        TelriRo.GetInfoSvr.K3RecordStrResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3RecordStr(TelriRo.GetInfoSvr.K3RecordStrRequest request) {
             return base.Channel.K3RecordStr(request);
         }
         
-        public string K3RecordStr(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
-            DorroLors.GetInfoSvr.K3RecordStrRequest inValue = new DorroLors.GetInfoSvr.K3RecordStrRequest();
+        public string K3RecordStr(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+            TelriRo.GetInfoSvr.K3RecordStrRequest inValue = new TelriRo.GetInfoSvr.K3RecordStrRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
-            DorroLors.GetInfoSvr.K3RecordStrResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3RecordStr(inValue);
+            TelriRo.GetInfoSvr.K3RecordStrResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3RecordStr(inValue);
             return retVal.K3RecordStrResult;
         }
         
@@ -346,7 +347,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3RecordStrNew(request);
         }
         
-        public string K3RecordStrNew(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string K3RecordStrNew(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.K3RecordStrNewRequest inValue = new DorroLors.GetInfoSvr.K3RecordStrNewRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -363,26 +364,26 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrEmpDelResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpDel(DorroLors.GetInfoSvr.ShrEmpDelRequest request) {
+        TelriRo.GetInfoSvr.ShrEmpDelResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpDel(TelriRo.GetInfoSvr.ShrEmpDelRequest request) {
             return base.Channel.ShrEmpDel(request);
         }
         
-        public string ShrEmpDel(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid) {
-            DorroLors.GetInfoSvr.ShrEmpDelRequest inValue = new DorroLors.GetInfoSvr.ShrEmpDelRequest();
+        public string ShrEmpDel(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid) {
+            TelriRo.GetInfoSvr.ShrEmpDelRequest inValue = new TelriRo.GetInfoSvr.ShrEmpDelRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.empid = empid;
-            DorroLors.GetInfoSvr.ShrEmpDelResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpDel(inValue);
+            TelriRo.GetInfoSvr.ShrEmpDelResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpDel(inValue);
             return retVal.ShrEmpDelResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrEmpAddResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpAdd(DorroLors.GetInfoSvr.ShrEmpAddRequest request) {
+        TelriRo.GetInfoSvr.ShrEmpAddResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpAdd(TelriRo.GetInfoSvr.ShrEmpAddRequest request) {
             return base.Channel.ShrEmpAdd(request);
         }
         
-        public string ShrEmpAdd(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
-            DorroLors.GetInfoSvr.ShrEmpAddRequest inValue = new DorroLors.GetInfoSvr.ShrEmpAddRequest();
+        public string ShrEmpAdd(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
+            TelriRo.GetInfoSvr.ShrEmpAddRequest inValue = new TelriRo.GetInfoSvr.ShrEmpAddRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.empid = empid;
@@ -393,7 +394,7 @@ namespace DorroLors.GetInfoSvr {
             inValue.regno = regno;
             inValue.proposerid = proposerid;
             inValue.optflag = optflag;
-            DorroLors.GetInfoSvr.ShrEmpAddResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpAdd(inValue);
+            TelriRo.GetInfoSvr.ShrEmpAddResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpAdd(inValue);
             return retVal.ShrEmpAddResult;
         }
         
@@ -402,7 +403,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.UpdateChkEmpToPunch(request);
         }
         
-        public string UpdateChkEmpToPunch(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, int chkemptopunch) {
+        public string UpdateChkEmpToPunch(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, int chkemptopunch) {
             DorroLors.GetInfoSvr.UpdateChkEmpToPunchRequest inValue = new DorroLors.GetInfoSvr.UpdateChkEmpToPunchRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -416,7 +417,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.ShrUpdatePhone(request);
         }
         
-        public string ShrUpdatePhone(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string proposerid, string regno, string tel, string deptid, int sex, string idcardno) {
+        public string ShrUpdatePhone(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string proposerid, string regno, string tel, string deptid, int sex, string idcardno) {
             DorroLors.GetInfoSvr.ShrUpdatePhoneRequest inValue = new DorroLors.GetInfoSvr.ShrUpdatePhoneRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -431,56 +432,56 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrUpdateStatusResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUpdateStatus(DorroLors.GetInfoSvr.ShrUpdateStatusRequest request) {
+        TelriRo.GetInfoSvr.ShrUpdateStatusResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUpdateStatus(TelriRo.GetInfoSvr.ShrUpdateStatusRequest request) {
             return base.Channel.ShrUpdateStatus(request);
         }
         
-        public string ShrUpdateStatus(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string proposerid, int status) {
-            DorroLors.GetInfoSvr.ShrUpdateStatusRequest inValue = new DorroLors.GetInfoSvr.ShrUpdateStatusRequest();
+        public string ShrUpdateStatus(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string proposerid, int status) {
+            TelriRo.GetInfoSvr.ShrUpdateStatusRequest inValue = new TelriRo.GetInfoSvr.ShrUpdateStatusRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.proposerid = proposerid;
             inValue.status = status;
-            DorroLors.GetInfoSvr.ShrUpdateStatusResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUpdateStatus(inValue);
+            TelriRo.GetInfoSvr.ShrUpdateStatusResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUpdateStatus(inValue);
             return retVal.ShrUpdateStatusResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrUpdateStatus2Response DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUpdateStatus2(DorroLors.GetInfoSvr.ShrUpdateStatus2Request request) {
+        TelriRo.GetInfoSvr.ShrUpdateStatus2Response DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUpdateStatus2(TelriRo.GetInfoSvr.ShrUpdateStatus2Request request) {
             return base.Channel.ShrUpdateStatus2(request);
         }
         
-        public string ShrUpdateStatus2(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string regno, int status) {
-            DorroLors.GetInfoSvr.ShrUpdateStatus2Request inValue = new DorroLors.GetInfoSvr.ShrUpdateStatus2Request();
+        public string ShrUpdateStatus2(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string regno, int status) {
+            TelriRo.GetInfoSvr.ShrUpdateStatus2Request inValue = new TelriRo.GetInfoSvr.ShrUpdateStatus2Request();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.regno = regno;
             inValue.status = status;
-            DorroLors.GetInfoSvr.ShrUpdateStatus2Response retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUpdateStatus2(inValue);
+            TelriRo.GetInfoSvr.ShrUpdateStatus2Response retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUpdateStatus2(inValue);
             return retVal.ShrUpdateStatus2Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrEmpUpdatesResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpUpdates(DorroLors.GetInfoSvr.ShrEmpUpdatesRequest request) {
+        DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpUpdates(DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesRequest request) {
             return base.Channel.ShrEmpUpdates(request);
         }
         
-        public string ShrEmpUpdates(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
-            DorroLors.GetInfoSvr.ShrEmpUpdatesRequest inValue = new DorroLors.GetInfoSvr.ShrEmpUpdatesRequest();
+        public string ShrEmpUpdates(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+            DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesRequest inValue = new DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.json = json;
-            DorroLors.GetInfoSvr.ShrEmpUpdatesResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpUpdates(inValue);
+            DorroLor_BLL.GetInfoSvr.ShrEmpUpdatesResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpUpdates(inValue);
             return retVal.ShrEmpUpdatesResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrEmpShiftInfoResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpShiftInfo(DorroLors.GetInfoSvr.ShrEmpShiftInfoRequest request) {
+        DorroLors.GetInfoSvr.ShrEmpShiftInfoResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpShiftInfo(DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest request) {
             return base.Channel.ShrEmpShiftInfo(request);
         }
         
-        public string ShrEmpShiftInfo(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string lastdate) {
-            DorroLors.GetInfoSvr.ShrEmpShiftInfoRequest inValue = new DorroLors.GetInfoSvr.ShrEmpShiftInfoRequest();
+        public string ShrEmpShiftInfo(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string lastdate) {
+            DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest inValue = new DorroLor_BLL.GetInfoSvr.ShrEmpShiftInfoRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.lastdate = lastdate;
@@ -489,12 +490,12 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrEmpUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpUpdate(DorroLors.GetInfoSvr.ShrEmpUpdateRequest request) {
+        DorroLor_BLL.GetInfoSvr.ShrEmpUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrEmpUpdate(DorroLor_BLL.GetInfoSvr.ShrEmpUpdateRequest request) {
             return base.Channel.ShrEmpUpdate(request);
         }
         
-        public string ShrEmpUpdate(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
-            DorroLors.GetInfoSvr.ShrEmpUpdateRequest inValue = new DorroLors.GetInfoSvr.ShrEmpUpdateRequest();
+        public string ShrEmpUpdate(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
+            DorroLor_BLL.GetInfoSvr.ShrEmpUpdateRequest inValue = new DorroLor_BLL.GetInfoSvr.ShrEmpUpdateRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.empid = empid;
@@ -505,17 +506,17 @@ namespace DorroLors.GetInfoSvr {
             inValue.regno = regno;
             inValue.proposerid = proposerid;
             inValue.optflag = optflag;
-            DorroLors.GetInfoSvr.ShrEmpUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpUpdate(inValue);
+            DorroLor_BLL.GetInfoSvr.ShrEmpUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrEmpUpdate(inValue);
             return retVal.ShrEmpUpdateResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.ShrUserUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUserUpdate(DorroLors.GetInfoSvr.ShrUserUpdateRequest request) {
+        DorroLor_BLL.GetInfoSvr.ShrUserUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.ShrUserUpdate(DorroLor_BLL.GetInfoSvr.ShrUserUpdateRequest request) {
             return base.Channel.ShrUserUpdate(request);
         }
         
-        public string ShrUserUpdate(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
-            DorroLors.GetInfoSvr.ShrUserUpdateRequest inValue = new DorroLors.GetInfoSvr.ShrUserUpdateRequest();
+        public string ShrUserUpdate(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string dept, string deptdetails, string regno, string proposerid, bool optflag) {
+            DorroLor_BLL.GetInfoSvr.ShrUserUpdateRequest inValue = new DorroLor_BLL.GetInfoSvr.ShrUserUpdateRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.empid = empid;
@@ -526,17 +527,17 @@ namespace DorroLors.GetInfoSvr {
             inValue.regno = regno;
             inValue.proposerid = proposerid;
             inValue.optflag = optflag;
-            DorroLors.GetInfoSvr.ShrUserUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUserUpdate(inValue);
+            DorroLor_BLL.GetInfoSvr.ShrUserUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).ShrUserUpdate(inValue);
             return retVal.ShrUserUpdateResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.HasShrEmpSMSResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.HasShrEmpSMS(DorroLors.GetInfoSvr.HasShrEmpSMSRequest request) {
+        DorroLors.GetInfoSvr.HasShrEmpSMSResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.HasShrEmpSMS(DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest request) {
             return base.Channel.HasShrEmpSMS(request);
         }
         
-        public string HasShrEmpSMS(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
-            DorroLors.GetInfoSvr.HasShrEmpSMSRequest inValue = new DorroLors.GetInfoSvr.HasShrEmpSMSRequest();
+        public string HasShrEmpSMS(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+            DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest inValue = new DorroLor_BLL.GetInfoSvr.HasShrEmpSMSRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             DorroLors.GetInfoSvr.HasShrEmpSMSResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).HasShrEmpSMS(inValue);
@@ -548,7 +549,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.ShrDeptAdd(request);
         }
         
-        public string ShrDeptAdd(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
+        public string ShrDeptAdd(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string superior, string easdeptid, string name, string fnumber, string superiorname, int endflag) {
             DorroLors.GetInfoSvr.ShrDeptAddRequest inValue = new DorroLors.GetInfoSvr.ShrDeptAddRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -563,16 +564,16 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.GetDeptNameResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.GetDeptName(DorroLors.GetInfoSvr.GetDeptNameRequest request) {
+        DorroLor_BLL.GetInfoSvr.GetDeptNameResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.GetDeptName(DorroLors.GetInfoSvr.GetDeptNameRequest request) {
             return base.Channel.GetDeptName(request);
         }
         
-        public string GetDeptName(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
+        public string GetDeptName(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string deptid) {
             DorroLors.GetInfoSvr.GetDeptNameRequest inValue = new DorroLors.GetInfoSvr.GetDeptNameRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             inValue.deptid = deptid;
-            DorroLors.GetInfoSvr.GetDeptNameResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).GetDeptName(inValue);
+            DorroLor_BLL.GetInfoSvr.GetDeptNameResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).GetDeptName(inValue);
             return retVal.GetDeptNameResult;
         }
         
@@ -581,7 +582,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3EmpUpdates(request);
         }
         
-        public string K3EmpUpdates(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
+        public string K3EmpUpdates(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string json) {
             DorroLors.GetInfoSvr.K3EmpUpdatesRequest inValue = new DorroLors.GetInfoSvr.K3EmpUpdatesRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -591,11 +592,11 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.K3EmpUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3EmpUpdate(DorroLors.GetInfoSvr.K3EmpUpdateRequest request) {
+        DorroLor_BLL.GetInfoSvr.K3EmpUpdateResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.K3EmpUpdate(DorroLors.GetInfoSvr.K3EmpUpdateRequest request) {
             return base.Channel.K3EmpUpdate(request);
         }
         
-        public string K3EmpUpdate(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
+        public string K3EmpUpdate(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, bool optflag) {
             DorroLors.GetInfoSvr.K3EmpUpdateRequest inValue = new DorroLors.GetInfoSvr.K3EmpUpdateRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -607,7 +608,7 @@ namespace DorroLors.GetInfoSvr {
             inValue.positionname = positionname;
             inValue.regno = regno;
             inValue.optflag = optflag;
-            DorroLors.GetInfoSvr.K3EmpUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3EmpUpdate(inValue);
+            DorroLor_BLL.GetInfoSvr.K3EmpUpdateResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).K3EmpUpdate(inValue);
             return retVal.K3EmpUpdateResult;
         }
         
@@ -616,7 +617,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.K3EmpUpdateAddCardNo(request);
         }
         
-        public string K3EmpUpdateAddCardNo(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
+        public string K3EmpUpdateAddCardNo(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid, string empid, string empcode, string empname, string unitname, string unitfullname, string positionname, string regno, string cardno, bool optflag) {
             DorroLors.GetInfoSvr.K3EmpUpdateAddCardNoRequest inValue = new DorroLors.GetInfoSvr.K3EmpUpdateAddCardNoRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -634,12 +635,12 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.HasSoftRegValid_LanResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.HasSoftRegValid_Lan(DorroLors.GetInfoSvr.HasSoftRegValid_LanRequest request) {
+        DorroLors.GetInfoSvr.HasSoftRegValid_LanResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.HasSoftRegValid_Lan(DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest request) {
             return base.Channel.HasSoftRegValid_Lan(request);
         }
         
-        public string HasSoftRegValid_Lan(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
-            DorroLors.GetInfoSvr.HasSoftRegValid_LanRequest inValue = new DorroLors.GetInfoSvr.HasSoftRegValid_LanRequest();
+        public string HasSoftRegValid_Lan(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+            DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest inValue = new DorroLor_BLL.GetInfoSvr.HasSoftRegValid_LanRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
             DorroLors.GetInfoSvr.HasSoftRegValid_LanResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).HasSoftRegValid_Lan(inValue);
@@ -651,7 +652,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.GetStrValidDate_Lan(request);
         }
         
-        public string GetStrValidDate_Lan(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string GetStrValidDate_Lan(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.GetStrValidDate_LanRequest inValue = new DorroLors.GetInfoSvr.GetStrValidDate_LanRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -664,7 +665,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.GetStrEndDate_Lan(request);
         }
         
-        public string GetStrEndDate_Lan(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string GetStrEndDate_Lan(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.GetStrEndDate_LanRequest inValue = new DorroLors.GetInfoSvr.GetStrEndDate_LanRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;
@@ -689,7 +690,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.HasCusType(request);
         }
         
-        public string HasCusType(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
+        public string HasCusType(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode) {
             DorroLors.GetInfoSvr.HasCusTypeRequest inValue = new DorroLors.GetInfoSvr.HasCusTypeRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cuscode = cuscode;
@@ -702,7 +703,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.HasCusCode(request);
         }
         
-        public string HasCusCode(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode, string pwd, int type) {
+        public string HasCusCode(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cuscode, string pwd, int type) {
             DorroLors.GetInfoSvr.HasCusCodeRequest inValue = new DorroLors.GetInfoSvr.HasCusCodeRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cuscode = cuscode;
@@ -713,14 +714,14 @@ namespace DorroLors.GetInfoSvr {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorroLors.GetInfoSvr.GetAttendCtrlVerResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.GetAttendCtrlVer(DorroLors.GetInfoSvr.GetAttendCtrlVerRequest request) {
+        TelriRo.GetInfoSvr.GetAttendCtrlVerResponse DorroLors.GetInfoSvr.hr100WebServiceSoap.GetAttendCtrlVer(DorroLors.GetInfoSvr.GetAttendCtrlVerRequest request) {
             return base.Channel.GetAttendCtrlVer(request);
         }
         
-        public DorroLors.GetInfoSvr.AttendCtrlVer GetAttendCtrlVer(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader) {
+        public DorroLors.GetInfoSvr.AttendCtrlVer GetAttendCtrlVer(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader) {
             DorroLors.GetInfoSvr.GetAttendCtrlVerRequest inValue = new DorroLors.GetInfoSvr.GetAttendCtrlVerRequest();
             inValue.MySoapHeader = MySoapHeader;
-            DorroLors.GetInfoSvr.GetAttendCtrlVerResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).GetAttendCtrlVer(inValue);
+            TelriRo.GetInfoSvr.GetAttendCtrlVerResponse retVal = ((DorroLors.GetInfoSvr.hr100WebServiceSoap)(this)).GetAttendCtrlVer(inValue);
             return retVal.GetAttendCtrlVerResult;
         }
         
@@ -1001,7 +1002,7 @@ namespace DorroLors.GetInfoSvr {
             return base.Channel.HasSoftRegValid(request);
         }
         
-        public string HasSoftRegValid(DorroLors.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
+        public string HasSoftRegValid(TelriRo.GetInfoSvr.MySoapHeader MySoapHeader, string cid) {
             DorroLors.GetInfoSvr.HasSoftRegValidRequest inValue = new DorroLors.GetInfoSvr.HasSoftRegValidRequest();
             inValue.MySoapHeader = MySoapHeader;
             inValue.cid = cid;

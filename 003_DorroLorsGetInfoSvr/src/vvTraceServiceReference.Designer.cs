@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace DorroLors.GetInfoSvr {
+    using MySoapHeader = TelriRo.GetInfoSvr.MySoapHeader;
     
     
     /// <remarks/>
