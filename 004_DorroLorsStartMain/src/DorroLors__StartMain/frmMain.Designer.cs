@@ -53,7 +53,7 @@ namespace DorroLors__StartMain
             // set_timer
             //
             set_timer.Enabled = true;
-            set_timer.Interval = 1000;
+            set_timer.Interval = 500;
             set_timer.Tick += new System.EventHandler(set_timer_Tick);
             //
             // notifyIcon1

@@ -18,8 +18,8 @@ namespace DorroLors__StartMain
         private void set_timer_Tick(object sender, EventArgs e)
         {
             string a = DateTime.Now.ToString("HH:mm:ss");
-            // The timer ticks every 1000 ms, so a restart happens only when a tick lands inside
-            // the exact trigger second.
+            // The timer ticks every 500 ms, so every second gets a tick even when the timer drifts,
+            // and the first tick inside the trigger second starts the restart.
             if (a == "09:30:00" || a == "19:30:00" )
             {
                 StartMain();
