@@ -4,7 +4,8 @@ using System.Windows.Forms;
 using DorroLors__StartMain;
 using Xunit;
 
-// A real frmMain: run under a display (xvfb-run).
+// A real frmMain: run under a display (xvfb-run). One collection with StartMainTests: made on two
+// threads at once, Mono failed to load the form's resource reader.
 [Collection("frmMain")]
 public class FormTests
 {
