@@ -44,14 +44,17 @@ namespace DorroLors__StartMain
                 string a = AppPath() + @"bin\DorroLors.exe";
 
           
-                // If the file is missing nothing is launched, and any exception in this method is
-                // swallowed.
+                // If the file is missing nothing is launched; an exception in this method is written
+                // to the log box.
                 if (File.Exists(a)==true)
                 {
                     System.Diagnostics.Process.Start(a);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                txtLog.AppendText(Environment.NewLine + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + ex.Message);
+            }
             
         }  
     
