@@ -12,6 +12,8 @@ public class StartMainTests
 {
     static readonly string AppData = Path.Combine(Path.GetTempPath(), "DorroLors.Tests." + Process.GetCurrentProcess().Id);
     static readonly string Started = Path.Combine(AppData, "DorroLors", "started.txt");
+    // StartMain starts AppPath()\bin\DorroLors.exe: the bin folder beside this test's folder.
+    static readonly string Bin = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).FullName, "bin");
 
     static StartMainTests()
     {
@@ -30,10 +32,8 @@ public class StartMainTests
     [Fact]
     public void StartMainSavesFlagAndStartsTheProgramOnlyWhenItIsThere()
     {
-        // StartMain starts AppPath()\bin\DorroLors.exe: the bin folder beside this test's folder.
-        var bin = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).FullName, "bin");
-        if (Directory.Exists(bin))
-            Directory.Delete(bin, true);
+        if (Directory.Exists(Bin))
+            Directory.Delete(Bin, true);
         File.Delete(Started);
         DorroLor_BLL.RebootSms.ChkReBoot = false;
         var startMain = typeof(frmMain).GetMethod("StartMain", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -43,14 +43,40 @@ public class StartMainTests
             Assert.True(DorroLor_BLL.RebootSms.ChkReBoot);
             Assert.False(File.Exists(Started));
 
-            Directory.CreateDirectory(bin);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorroLors.exe"), Path.Combine(bin, "DorroLors.exe"));
+            Directory.CreateDirectory(Bin);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorroLors.exe"), Path.Combine(Bin, "DorroLors.exe"));
             DorroLor_BLL.RebootSms.ChkReBoot = false;
             startMain.Invoke(form, null);
         }
         // The started program read the saved flag back.
         Assert.Equal("True" + Environment.NewLine, WaitForStarted());
-        Directory.Delete(bin, true);
+        Directory.Delete(Bin, true);
+    }
+
+    [Fact]
+    public void TheRunningHelperRestartsTheProgramAtTheTriggerTime()
+    {
+        // The helper itself, its clock set by libfaketime to three seconds before 09:30:00.
+        Directory.CreateDirectory(Bin);
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorroLors.exe"), Path.Combine(Bin, "DorroLors.exe"), true);
+        File.Delete(Started);
+        DorroLor_BLL.RebootSms.ChkReBoot = false;
+        DorroLor_BLL.RebootSms.Save();
+        var start = new ProcessStartInfo("mono", "KDPTHRWebServerStartMain.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
+        start.EnvironmentVariables["LD_PRELOAD"] = "/usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1";
+        start.EnvironmentVariables["FAKETIME"] = "@2026-12-14 09:29:57";
+        using (var helper = Process.Start(start))
+        {
+            try
+            {
+                Assert.Equal("True" + Environment.NewLine, WaitForStarted());
+            }
+            finally
+            {
+                helper.Kill();
+                Directory.Delete(Bin, true);
+            }
+        }
     }
 
     [Fact]
