@@ -17,10 +17,10 @@ namespace DorroLors__StartMain
 
         private void set_timer_Tick(object sender, EventArgs e)
         {
-            string a = DateTime.Now.ToString("HH:mm:ss");
+            string time = DateTime.Now.ToString("HH:mm:ss");
             // The timer ticks every 500 ms, so every second gets a tick even when the timer drifts,
             // and the first tick inside the trigger second starts the restart.
-            if (a == "09:30:00" || a == "19:30:00" )
+            if (time == "09:30:00" || time == "19:30:00" )
             {
                 StartMain();
             }
@@ -41,14 +41,14 @@ namespace DorroLors__StartMain
                 System.Threading.Thread.Sleep(3000);
                 // AppPath is the parent of this program's folder, e.g. base C:\A\Tool\ gives
                 // C:\A\bin\DorroLors.exe.
-                string a = AppPath() + @"bin\DorroLors.exe";
+                string exePath = AppPath() + @"bin\DorroLors.exe";
 
           
                 // If the file is missing nothing is launched; an exception in this method is written
                 // to the log box.
-                if (File.Exists(a)==true)
+                if (File.Exists(exePath)==true)
                 {
-                    System.Diagnostics.Process.Start(a);
+                    System.Diagnostics.Process.Start(exePath);
                 }
             }
             catch (Exception ex)
@@ -62,10 +62,8 @@ namespace DorroLors__StartMain
         {
             try
             {
-                AppDomain adBase = AppDomain.CurrentDomain;
-                string appPath = new DirectoryInfo(adBase.BaseDirectory).Parent.FullName +
-                                 @"\";
-                return appPath;
+                return new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName +
+                       @"\";
             }
             catch (Exception)
             {
