@@ -77,9 +77,8 @@ public class GetInfoSvrTests : IDisposable
     }
 
     [Fact]
-    public void WrittenAndMendedMessageContractsCarryTheirOperationsMembers()
+    public void MessageContractCallsSendEveryParameterInTheirOperationsWrapper()
     {
-        // ShrUpdatePhone's request and response stood nowhere; ShrEmpAdd's request lacked optflag.
         server.Body = "<ShrUpdatePhoneResponse xmlns=\"http://tempuri.org/\"><ShrUpdatePhoneResult>ok</ShrUpdatePhoneResult></ShrUpdatePhoneResponse>";
         Assert.Equal("ok", client.ShrUpdatePhone(header, "C01", "P1", "R1", "13800000000", "D1", 1, "ID1"));
         Assert.Equal(1, server.Request.GetElementsByTagName("ShrUpdatePhone", "http://tempuri.org/").Count);
